@@ -1,5 +1,3 @@
-using GalreRo.RemoteCoreSDK.Constants;
-
 namespace GalreRo.RemoteCoreSDK.Constants {
     /// <summary>
     /// Encoding numbers sent in SetEncodings. The Description text is for display only and never
